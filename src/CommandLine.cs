@@ -36,7 +36,7 @@ public class CommandLine : MonoBehaviour
                 dialog.GetComponent<Dialog>().Setup("Welcome to " + ApplicationData.ProductName + " " + ApplicationData.CurrrentVersion,
                 "Hi! " + ApplicationData.ProductName + " is ready to use.\n\rEnjoy!", 2);
             else
-                dialog.GetComponent<Dialog>().Setup("Добро пожаловать в " + ApplicationData.ProductName + " " + ApplicationData.CurrrentVersion, "Привет! " + ApplicationData.ProductName + " готов к работе.\n\rПриятного ипользования!", 2);
+                dialog.GetComponent<Dialog>().Setup("Добро пожаловать в " + ApplicationData.ProductName + " " + ApplicationData.CurrrentVersion, "Привет! " + ApplicationData.ProductName + " готов к работе.\n\rПриятного использования!", 2);
 
             // The key is written right after the dialog is created, so even if it is closed
             // without being read it does not come back.

@@ -28,19 +28,19 @@ public class CommandLine : MonoBehaviour
         Debug.Log("Selected mode: " + mode);
         // The welcome dialog uses the version string itself as the PlayerPrefs key, so it shows
         // once per version and shows again after any version change.
-        if (PlayerPrefs.HasKey(ApplicationData.CurrrentVersion) == false)
+        if (PlayerPrefs.HasKey(ApplicationData.CurrentVersion) == false)
         {
             GameObject dialog = Instantiate(dialogPrefab, dialogCanvas);
 
             if (ApplicationData.ENGLISH)
-                dialog.GetComponent<Dialog>().Setup("Welcome to " + ApplicationData.ProductName + " " + ApplicationData.CurrrentVersion,
+                dialog.GetComponent<Dialog>().Setup("Welcome to " + ApplicationData.ProductName + " " + ApplicationData.CurrentVersion,
                 "Hi! " + ApplicationData.ProductName + " is ready to use.\n\rEnjoy!", 2);
             else
-                dialog.GetComponent<Dialog>().Setup("Добро пожаловать в " + ApplicationData.ProductName + " " + ApplicationData.CurrrentVersion, "Привет! " + ApplicationData.ProductName + " готов к работе.\n\rПриятного использования!", 2);
+                dialog.GetComponent<Dialog>().Setup("Добро пожаловать в " + ApplicationData.ProductName + " " + ApplicationData.CurrentVersion, "Привет! " + ApplicationData.ProductName + " готов к работе.\n\rПриятного использования!", 2);
 
             // The key is written right after the dialog is created, so even if it is closed
             // without being read it does not come back.
-            PlayerPrefs.SetInt(ApplicationData.CurrrentVersion, 1);
+            PlayerPrefs.SetInt(ApplicationData.CurrentVersion, 1);
         }
 
         PlayLogManager.Instance.SendAllStatisticToServer();
